@@ -1,0 +1,25 @@
+using System;
+
+/// <summary>
+/// Not inherited, so subclasses of a tagged class need their own tag.
+/// </summary>
+[global::System.AttributeUsage(global::System.AttributeTargets.Class, Inherited = false)]
+public sealed class AllalorManager : System.Attribute
+{
+    /// <summary>
+    /// False unless set by name, as in [AllalorManager(m_IsMainManager = true)].
+    /// </summary>
+    public bool m_IsMainManager;
+    public AllalorManager()
+    {
+    }
+}
+
+[global::System.AttributeUsage(global::System.AttributeTargets.Class, Inherited = false)]
+public sealed class AllalorManagerLauncher : System.Attribute
+{
+    public AllalorManagerLauncher()
+    {
+
+    }
+}
