@@ -18,7 +18,7 @@ namespace BelmeZa
         void Warn(string aMessage, UnityEngine.Object aObject);
 
         void Error(string aMessage);
-        void Error(string aMessage, UnityEngine.Object Object);
+        void Error(string aMessage, UnityEngine.Object aObject);
 
         void Fatal(string aMessage);
         void Fatal(string aMessage, UnityEngine.Object aObject);
