@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// Not inherited, so subclasses of a tagged class need their own tag.
 /// </summary>
-[global::System.AttributeUsage(global::System.AttributeTargets.Class, Inherited = false)]
+[AttributeUsage(AttributeTargets.Class, Inherited = false)]
 public sealed class AllalorManager : System.Attribute
 {
     /// <summary>
@@ -15,7 +15,7 @@ public sealed class AllalorManager : System.Attribute
     }
 }
 
-[global::System.AttributeUsage(global::System.AttributeTargets.Class, Inherited = false)]
+[AttributeUsage(AttributeTargets.Class, Inherited = false)]
 public sealed class AllalorManagerLauncher : System.Attribute
 {
     public AllalorManagerLauncher()

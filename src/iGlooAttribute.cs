@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// Carries no data, so only its presence counts. Derived classes need their own tag.
 /// </summary>
-[global::System.AttributeUsage(global::System.AttributeTargets.Class, Inherited = false)]
+[AttributeUsage(AttributeTargets.Class, Inherited = false)]
 public sealed class IGlooAttribute : System.Attribute
 {
     public IGlooAttribute()
